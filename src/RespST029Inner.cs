@@ -1,0 +1,30 @@
+namespace GalmeNo
+{
+    using System;
+    using System.Globalization;
+
+    using Newtonsoft.Json;
+
+    /// <summary>
+    /// Classe Inner di RespST029 (Domicili digitali INAD).
+    /// </summary>
+    internal class RespST029Inner : RespBase
+    {
+        /// <summary>
+        /// The payload binds by this name and stays null when the key is absent.
+        /// </summary>
+        public RespST029 response { get; set; }
+
+        private DateTime parseDate(String date)
+        {
+            DateTime d;
+            // Accepts "yyyy-MM-dd" only. Null, empty or other layouts return DateTime.MinValue.
+            if (!DateTime.TryParseExact(date, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal, out d))
+            {
+                d = DateTime.MinValue;
+            }
+
+            return d;
+        }
+    }
+}
