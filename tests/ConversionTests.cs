@@ -36,7 +36,7 @@ namespace GalmeNo.Tests
         public void NumberRuleIsInvariantWithGroupSeparator()
         {
             Assert.Equal(1234.5, new RespST013 { OrdinarioISEEOrdinarioValoriISEE = "1,234.5" }.OrdinarioISEEOrdinarioValoriISEEAsNumber());
-            Assert.Equal(12.5, new RespST014 { ISEE = "12.5" }.ISEEAsNumber());
+            Assert.Equal(0, new RespST014 { ISEE = null }.ISEEAsNumber());
             Assert.Equal(15, new RespST028 { ISEE = "1,5" }.ISEEAsNumber());
             Assert.Equal(0, new RespST028 { ISEE = "n/a" }.ISEEAsNumber());
         }
