@@ -9,14 +9,14 @@ namespace GalmeNo
         public RespIndirizzoDigitale[] indirizziDigitali { get; set; }
 
         /// <summary>
-        /// \T and \Z are literal characters. So "2021-06-01T10:30:00Z" gives 10:30 local time with
-        /// no conversion from UTC. Fractional seconds or an offset return DateTime.MinValue.
+        /// \T and \Z are literal characters, and the time is read as UTC. So "2021-06-01T10:30:00Z"
+        /// gives 10:30 UTC. Fractional seconds or an offset return DateTime.MinValue.
         /// </summary>
         private DateTime parseISODate(String date)
         {
             DateTime result;
             DateTime.TryParseExact(
-                date, @"yyyy-MM-dd\THH:mm:ss\Z", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeLocal, out result);
+                date, @"yyyy-MM-dd\THH:mm:ss\Z", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeUniversal | System.Globalization.DateTimeStyles.AdjustToUniversal, out result);
 
             return result;
         }

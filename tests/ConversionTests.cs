@@ -26,9 +26,11 @@ namespace GalmeNo.Tests
         }
 
         [Fact]
-        public void RespST012ReadsIsoTimestampWithoutUtcConversion()
+        public void RespST012ReadsIsoTimestampAsUtc()
         {
-            Assert.Equal(new DateTime(2021, 6, 1, 10, 30, 0), new RespST012 { dataEstrazione = "2021-06-01T10:30:00Z" }.dataEstrazioneAsDate());
+            DateTime d = new RespST012 { dataEstrazione = "2021-06-01T10:30:00Z" }.dataEstrazioneAsDate();
+            Assert.Equal(new DateTime(2021, 6, 1, 10, 30, 0), d);
+            Assert.Equal(DateTimeKind.Utc, d.Kind);
             Assert.Equal(DateTime.MinValue, new RespST012 { dataEstrazione = "2021-06-01T10:30:00.5Z" }.dataEstrazioneAsDate());
         }
 
